@@ -6,7 +6,7 @@ public class GameControl : MonoBehaviour
     public GameObject box;
     private void OnCollisionEnter(Collision collision)
     {
-		if (collision.gameObject.CompareTag("Enemy")) //Eðer Ýlgili çarpýþmada diðer tarafdaki objenin tagý Enemy ise
+		if (collision.gameObject.CompareTag("Enemy")) //Eğer İlgili çarpışmada diğer tarafdaki objenin tagı Enemy ise
 		{
 			// Freezes the game by stopping time; the Space restart below sets it back to 1.
 			Time.timeScale = 0;
