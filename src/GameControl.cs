@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class GameControl : MonoBehaviour
 {
-    Vector3 boxT = new Vector3(73.25f, 3.015f, -0.3f);
+    Vector3 startPosition = new Vector3(73.25f, 3.015f, -0.3f);
     public GameObject box;
     private void OnCollisionEnter(Collision collision)
     {
@@ -25,7 +25,7 @@ public class GameControl : MonoBehaviour
             // timeScale is 0, so this restart works during a freeze.
             GetComponent<boxplayer>().ivme = 0;
 
-            box.transform.position = boxT;
+            box.transform.position = startPosition;
             Time.timeScale = 1;
         }
     }
